@@ -1,0 +1,48 @@
+namespace BraroTec.File.Emsa
+{
+	public class EmsaFile : System.IDisposable
+	{
+		private unsafe global::EmsaFile* _emsaFile;
+		private readonly msclr.interop.marshal_context _context;
+
+		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose(bool A_0)
+		{
+			if (A_0)
+			{
+				try
+				{
+					DestroyNativeFile();
+				}
+				finally
+				{
+					// Runs even if native teardown throws, so the marshalling context is still
+					// released.
+					_context.Dispose();
+				}
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			System.GC.SuppressFinalize(this);
+		}
+
+		private unsafe void DestroyNativeFile()
+		{
+			global::EmsaFile* emsaFile = null;
+			global::EmsaFile* emsaFile2 = _emsaFile;
+			if (emsaFile2 == null)
+			{
+				return;
+			}
+			emsaFile = emsaFile2;
+			Module1.axn(emsaFile);
+			Module1.delete((void*)emsaFile, 1520uL);
+			// Clearing the pointer makes a repeated Dispose return early instead of deleting
+			// twice.
+			_emsaFile = null;
+		}
+	}
+}
