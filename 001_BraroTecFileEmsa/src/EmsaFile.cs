@@ -5,6 +5,12 @@ namespace BraroTec.File.Emsa
 		private unsafe global::EmsaFile* _emsaFile;
 		private readonly msclr.interop.marshal_context _context;
 
+		public unsafe EmsaFile()
+		{
+			_context = new msclr.interop.marshal_context();
+			_emsaFile = (global::EmsaFile*)Module1.@new(1520uL);
+		}
+
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose(bool A_0)
 		{

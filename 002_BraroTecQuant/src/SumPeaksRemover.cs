@@ -9,6 +9,14 @@ namespace BraroTec.Quant {
         /// <summary>Pimpl instance</summary>
         private unsafe SumPeaksRemoverImpl* m_impl;
 
+        /// <summary>
+        /// Create the native implementation.
+        /// </summary>
+        public unsafe SumPeaksRemover()
+        {
+            this.m_impl = (SumPeaksRemoverImpl*)Module1.@new( (ulong)sizeof( SumPeaksRemoverImpl ) );
+        }
+
 		/// <summary>
 		/// Release the native implementation. Invoked by <see cref="Dispose(bool)"/>.
 		/// </summary>
@@ -32,6 +40,24 @@ namespace BraroTec.Quant {
         {
             UpdateHardwareSetting( hwSettings );
             UpdateUserSetting( userSettings );
+        }
+
+        /// <summary>
+        /// Update hardware settings.
+        /// </summary>
+        /// <param name="hwSettings">Hardware settings to be applied.</param>
+        public unsafe void UpdateHardwareSetting( SumPeaksHwSettings hwSettings )
+        {
+            this.m_impl->m_hwSettings = hwSettings;
+        }
+
+        /// <summary>
+        /// Update user settings.
+        /// </summary>
+        /// <param name="userSettings">User settings to be applied.</param>
+        public unsafe void UpdateUserSetting( SumPeaksUserSettings userSettings )
+        {
+            this.m_impl->m_userSettings = userSettings;
         }
 
 		/// <summary>

@@ -1,0 +1,9 @@
+namespace BraroTec.Quant
+{
+    /// <summary>
+    /// User settings of the sum peaks removal.
+    /// </summary>
+    public struct SumPeaksUserSettings
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using BraroTec.File.Emsa;
+using BraroTec.Quant;
+using Xunit;
+
+public class JobTests
+{
+    [Fact]
+    public void EmsaFileIsReleasedAndASecondDisposeReturnsEarly()
+    {
+        var file = new EmsaFile();
+        file.Dispose();
+        file.Dispose();
+    }
+
+    [Fact]
+    public void SumPeaksRemoverTakesSettingsAndIsReleased()
+    {
+        var remover = new SumPeaksRemover();
+        remover.UpdateSetting(new SumPeaksHwSettings(), new SumPeaksUserSettings());
+        remover.Dispose();
+    }
+}
