@@ -9,4 +9,5 @@ System.Console.WriteLine("EmsaFile: created, disposed, disposed again");
 var remover = new SumPeaksRemover();
 remover.UpdateSetting(new SumPeaksHwSettings(), new SumPeaksUserSettings());
 remover.Dispose();
-System.Console.WriteLine("SumPeaksRemover: created, settings applied, disposed");
+remover.Dispose();
+System.Console.WriteLine("SumPeaksRemover: created, settings applied, disposed, disposed again");

@@ -13,10 +13,11 @@ public class JobTests
     }
 
     [Fact]
-    public void SumPeaksRemoverTakesSettingsAndIsReleased()
+    public void SumPeaksRemoverTakesSettingsAndASecondDisposeReturnsEarly()
     {
         var remover = new SumPeaksRemover();
         remover.UpdateSetting(new SumPeaksHwSettings(), new SumPeaksUserSettings());
+        remover.Dispose();
         remover.Dispose();
     }
 }

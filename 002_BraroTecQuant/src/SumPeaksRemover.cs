@@ -27,6 +27,8 @@ namespace BraroTec.Quant {
 			if (impl != null)
 			{
 				Module1.cov(impl, 1u);
+				// Clearing the pointer makes a repeated Dispose release nothing.
+				this.m_impl = null;
 			}
 		}
 
