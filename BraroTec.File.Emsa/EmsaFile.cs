@@ -37,15 +37,13 @@ namespace BraroTec.File.Emsa
 
 		private unsafe void DestroyNativeFile()
 		{
-			global::EmsaFile* emsaFile = null;
-			global::EmsaFile* emsaFile2 = _emsaFile;
-			if (emsaFile2 == null)
+			global::EmsaFile* emsaFile = _emsaFile;
+			if (emsaFile == null)
 			{
 				return;
 			}
-			emsaFile = emsaFile2;
 			Module1.axn(emsaFile);
-			Module1.delete((void*)emsaFile, 1520uL);
+			Module1.delete(emsaFile, 1520uL);
 			// Clearing the pointer makes a repeated Dispose return early instead of deleting
 			// twice.
 			_emsaFile = null;
