@@ -8,7 +8,7 @@ namespace BraroTec.File.Emsa
 		public unsafe EmsaFile()
 		{
 			_context = new msclr.interop.marshal_context();
-			_emsaFile = (global::EmsaFile*)Module1.@new(1520uL);
+			_emsaFile = (global::EmsaFile*)Module1.@new((ulong)sizeof(global::EmsaFile));
 		}
 
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -43,7 +43,7 @@ namespace BraroTec.File.Emsa
 				return;
 			}
 			Module1.axn(emsaFile);
-			Module1.delete(emsaFile, 1520uL);
+			Module1.delete(emsaFile, (ulong)sizeof(global::EmsaFile));
 			// Clearing the pointer makes a repeated Dispose return early instead of deleting
 			// twice.
 			_emsaFile = null;
