@@ -2,7 +2,7 @@ using BraroTec.File.Emsa;
 using BraroTec.Quant;
 using Xunit;
 
-public class JobTests
+public class DisposeTests
 {
     [Fact]
     public void EmsaFileIsReleasedAndASecondDisposeReturnsEarly()
